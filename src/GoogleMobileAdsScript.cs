@@ -61,6 +61,7 @@ public class GoogleMobileAdsScript : MonoBehaviour {
 	/// </summary>
 	public static void RequestInterstitial() {
 		string appId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+		interstitial?.Destroy();
 		// Initialize an InterstitialAd.
 		interstitial = new InterstitialAd(appId);
 

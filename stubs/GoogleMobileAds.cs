@@ -30,6 +30,7 @@ namespace GoogleMobileAds.Api {
 		private bool loaded;
 		public void LoadAd(AdRequest request) { loaded = true; }
 		public bool IsLoaded() { return loaded; }
+		public void Destroy() { loaded = false; }
 		public void Show() { Console.WriteLine("Interstitial " + adUnitId + " shown"); }
 	}
 }
