@@ -48,9 +48,9 @@ public class GoogleMobileAdsScript : MonoBehaviour {
 	}
 	
 	private static void RequestBanner() {
-		string appId = "YOUR_BANNER_AD_UNIT_ID";
+		string adUnitId = "YOUR_BANNER_AD_UNIT_ID";
 		// Create a 320x50 banner at the bottom of the screen.
-		bannerView = new BannerView(appId, AdSize.Banner, AdPosition.Bottom);
+		bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
 		
 		// Load a banner ad.
 		bannerView.LoadAd(createAdRequest());
@@ -60,10 +60,10 @@ public class GoogleMobileAdsScript : MonoBehaviour {
 	/// Replaces any earlier interstitial, so call again after each show to have the next one ready.
 	/// </summary>
 	public static void RequestInterstitial() {
-		string appId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+		string adUnitId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
 		interstitial?.Destroy();
 		// Initialize an InterstitialAd.
-		interstitial = new InterstitialAd(appId);
+		interstitial = new InterstitialAd(adUnitId);
 
 		// Load an interstitial ad.
 		interstitial.LoadAd(createAdRequest());
